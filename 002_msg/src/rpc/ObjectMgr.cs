@@ -34,6 +34,7 @@ namespace rpc
 
         private static List<RpcObject> m_objects = new List<RpcObject>();
         private static Dictionary<int, PendingCall> m_pending = new Dictionary<int, PendingCall>();
+        private static List<int> m_expired = new List<int>();
         private static int m_last_call_id = 0;
         private static TcpClient m_client = null;
         private static NetworkStream m_stream = null;
@@ -69,11 +70,12 @@ namespace rpc
             while ((frame = next_frame()) != null)
                 dispatch(frame);
 
-            List<int> expired = new List<int>();
+            long now = Environment.TickCount64;
+            m_expired.Clear();
             foreach (KeyValuePair<int, PendingCall> entry in m_pending)
-                if (Environment.TickCount64 >= entry.Value.deadline)
-                    expired.Add(entry.Key);
-            foreach (int callId in expired)
+                if (now >= entry.Value.deadline)
+                    m_expired.Add(entry.Key);
+            foreach (int callId in m_expired)
                 fail(callId, -1);
         }
 
