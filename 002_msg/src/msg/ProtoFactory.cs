@@ -522,8 +522,8 @@ namespace msg
             // The reader must be bound to the stream before the message reads from it. Reading
             // starts at the stream's current position.
             reader.set_stream(stream);
-            msg.Deserialize(reader);
-            reader.Dispose();
+            try { msg.Deserialize(reader); }
+            finally { reader.Dispose(); }
             return msg;
         }
 

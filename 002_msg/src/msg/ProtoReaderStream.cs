@@ -67,12 +67,12 @@ namespace msg
         /// </summary>
         private ProtoMessage read_message(string type_name)
         {
+            ByteString bytes = m_input.ReadBytes();
             MemoryStream block = ProtoFactory.Instance().block_pool().pop();
-            m_input.ReadBytes().WriteTo(block);
+            bytes.WriteTo(block);
             block.Position = 0;
-            ProtoMessage value = ProtoFactory.Instance().Deserialize(block, type_name);
-            ProtoFactory.Instance().block_pool().push(block);
-            return value;
+            try { return ProtoFactory.Instance().Deserialize(block, type_name); }
+            finally { ProtoFactory.Instance().block_pool().push(block); }
         }
     }
 }
