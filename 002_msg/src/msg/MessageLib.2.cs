@@ -127,179 +127,179 @@ namespace msg
         public void 
         reset()
         {
-            ProtoField obj_temp_0;
-            obj_temp_0 = m_field_list[(int)(0)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.crit = (float)(0);
-            obj_temp_0 = m_field_list[(int)(1)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.critHurt = (int)(0);
-            obj_temp_0 = m_field_list[(int)(2)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.attackSpeed = (float)(0);
-            obj_temp_0 = m_field_list[(int)(3)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.moveSpeed = (float)(0);
-            obj_temp_0 = m_field_list[(int)(4)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.hurtAvoid = (float)(0);
-            obj_temp_0 = m_field_list[(int)(5)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.hurtAttach = (float)(0);
-            obj_temp_0 = m_field_list[(int)(6)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.hurtRebound = (float)(0);
-            obj_temp_0 = m_field_list[(int)(7)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.hpRecover = (int)(0);
-            obj_temp_0 = m_field_list[(int)(8)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.hurtPet = (float)(0);
-            obj_temp_0 = m_field_list[(int)(9)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.elementAttack = (int)(0);
-            obj_temp_0 = m_field_list[(int)(10)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.elementDefense = (int)(0);
-            obj_temp_0 = m_field_list[(int)(11)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.immuneDefense = (float)(0);
-            obj_temp_0 = m_field_list[(int)(12)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.block = (float)(0);
-            obj_temp_0 = m_field_list[(int)(13)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.bleeding = (float)(0);
-            obj_temp_0 = m_field_list[(int)(14)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.vampire = (float)(0);
-            obj_temp_0 = m_field_list[(int)(15)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.lounder = (float)(0);
-            obj_temp_0 = m_field_list[(int)(16)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.force = (float)(0);
-            obj_temp_0 = m_field_list[(int)(17)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.forceHurt = (float)(0);
-            obj_temp_0 = m_field_list[(int)(18)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.attackTotalPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(19)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.defenseTotalPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(20)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.hpTotalPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(21)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.mpTotalPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(22)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.attackWeaponPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(23)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.defenseArmorPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(24)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.hpArmorPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(25)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.attackOrnamentPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(26)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.attackBasePer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(27)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.defenseBasePer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(28)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.hpBasePer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(29)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.mpRecoverKillMonsterPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(30)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.equipDropPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(31)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.goldDropPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(32)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.forceHurtPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(33)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.attackThreeLevel = (int)(0);
-            obj_temp_0 = m_field_list[(int)(34)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.attackFiveLevel = (int)(0);
-            obj_temp_0 = m_field_list[(int)(35)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.defenseThreeLevel = (int)(0);
-            obj_temp_0 = m_field_list[(int)(36)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.defenseFiveLevel = (int)(0);
-            obj_temp_0 = m_field_list[(int)(37)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.skillPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(38)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.dodgePer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(39)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.hitPer = (float)(0);
-            obj_temp_0 = m_field_list[(int)(40)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.outputHurtAttach = (int)(0);
-            obj_temp_0 = m_field_list[(int)(41)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.outputHurtAvoid = (int)(0);
-            obj_temp_0 = m_field_list[(int)(42)];
-            obj_temp_0.field_type = (uint)5;
-            obj_temp_0.float_value = (float)(0);
-            this.expPer = (float)(0);
+            ProtoField field;
+            field = m_field_list[0];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.crit = 0;
+            field = m_field_list[1];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.critHurt = 0;
+            field = m_field_list[2];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.attackSpeed = 0;
+            field = m_field_list[3];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.moveSpeed = 0;
+            field = m_field_list[4];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.hurtAvoid = 0;
+            field = m_field_list[5];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.hurtAttach = 0;
+            field = m_field_list[6];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.hurtRebound = 0;
+            field = m_field_list[7];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.hpRecover = 0;
+            field = m_field_list[8];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.hurtPet = 0;
+            field = m_field_list[9];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.elementAttack = 0;
+            field = m_field_list[10];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.elementDefense = 0;
+            field = m_field_list[11];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.immuneDefense = 0;
+            field = m_field_list[12];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.block = 0;
+            field = m_field_list[13];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.bleeding = 0;
+            field = m_field_list[14];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.vampire = 0;
+            field = m_field_list[15];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.lounder = 0;
+            field = m_field_list[16];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.force = 0;
+            field = m_field_list[17];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.forceHurt = 0;
+            field = m_field_list[18];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.attackTotalPer = 0;
+            field = m_field_list[19];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.defenseTotalPer = 0;
+            field = m_field_list[20];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.hpTotalPer = 0;
+            field = m_field_list[21];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.mpTotalPer = 0;
+            field = m_field_list[22];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.attackWeaponPer = 0;
+            field = m_field_list[23];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.defenseArmorPer = 0;
+            field = m_field_list[24];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.hpArmorPer = 0;
+            field = m_field_list[25];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.attackOrnamentPer = 0;
+            field = m_field_list[26];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.attackBasePer = 0;
+            field = m_field_list[27];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.defenseBasePer = 0;
+            field = m_field_list[28];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.hpBasePer = 0;
+            field = m_field_list[29];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.mpRecoverKillMonsterPer = 0;
+            field = m_field_list[30];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.equipDropPer = 0;
+            field = m_field_list[31];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.goldDropPer = 0;
+            field = m_field_list[32];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.forceHurtPer = 0;
+            field = m_field_list[33];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.attackThreeLevel = 0;
+            field = m_field_list[34];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.attackFiveLevel = 0;
+            field = m_field_list[35];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.defenseThreeLevel = 0;
+            field = m_field_list[36];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.defenseFiveLevel = 0;
+            field = m_field_list[37];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.skillPer = 0;
+            field = m_field_list[38];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.dodgePer = 0;
+            field = m_field_list[39];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.hitPer = 0;
+            field = m_field_list[40];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.outputHurtAttach = 0;
+            field = m_field_list[41];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.outputHurtAvoid = 0;
+            field = m_field_list[42];
+            field.field_type = 5;
+            field.float_value = 0;
+            this.expPer = 0;
         }
 
         /// <summary>
@@ -319,49 +319,49 @@ namespace msg
         public override void 
         Serialize(ProtoWriterStream stream)
         {
-            m_field_list[(int)(0)].float_value = this.crit;
-            m_field_list[(int)(1)].int32_value = this.critHurt;
-            m_field_list[(int)(2)].float_value = this.attackSpeed;
-            m_field_list[(int)(3)].float_value = this.moveSpeed;
-            m_field_list[(int)(4)].float_value = this.hurtAvoid;
-            m_field_list[(int)(5)].float_value = this.hurtAttach;
-            m_field_list[(int)(6)].float_value = this.hurtRebound;
-            m_field_list[(int)(7)].int32_value = this.hpRecover;
-            m_field_list[(int)(8)].float_value = this.hurtPet;
-            m_field_list[(int)(9)].int32_value = this.elementAttack;
-            m_field_list[(int)(10)].int32_value = this.elementDefense;
-            m_field_list[(int)(11)].float_value = this.immuneDefense;
-            m_field_list[(int)(12)].float_value = this.block;
-            m_field_list[(int)(13)].float_value = this.bleeding;
-            m_field_list[(int)(14)].float_value = this.vampire;
-            m_field_list[(int)(15)].float_value = this.lounder;
-            m_field_list[(int)(16)].float_value = this.force;
-            m_field_list[(int)(17)].float_value = this.forceHurt;
-            m_field_list[(int)(18)].float_value = this.attackTotalPer;
-            m_field_list[(int)(19)].float_value = this.defenseTotalPer;
-            m_field_list[(int)(20)].float_value = this.hpTotalPer;
-            m_field_list[(int)(21)].float_value = this.mpTotalPer;
-            m_field_list[(int)(22)].float_value = this.attackWeaponPer;
-            m_field_list[(int)(23)].float_value = this.defenseArmorPer;
-            m_field_list[(int)(24)].float_value = this.hpArmorPer;
-            m_field_list[(int)(25)].float_value = this.attackOrnamentPer;
-            m_field_list[(int)(26)].float_value = this.attackBasePer;
-            m_field_list[(int)(27)].float_value = this.defenseBasePer;
-            m_field_list[(int)(28)].float_value = this.hpBasePer;
-            m_field_list[(int)(29)].float_value = this.mpRecoverKillMonsterPer;
-            m_field_list[(int)(30)].float_value = this.equipDropPer;
-            m_field_list[(int)(31)].float_value = this.goldDropPer;
-            m_field_list[(int)(32)].float_value = this.forceHurtPer;
-            m_field_list[(int)(33)].int32_value = this.attackThreeLevel;
-            m_field_list[(int)(34)].int32_value = this.attackFiveLevel;
-            m_field_list[(int)(35)].int32_value = this.defenseThreeLevel;
-            m_field_list[(int)(36)].int32_value = this.defenseFiveLevel;
-            m_field_list[(int)(37)].float_value = this.skillPer;
-            m_field_list[(int)(38)].float_value = this.dodgePer;
-            m_field_list[(int)(39)].float_value = this.hitPer;
-            m_field_list[(int)(40)].int32_value = this.outputHurtAttach;
-            m_field_list[(int)(41)].int32_value = this.outputHurtAvoid;
-            m_field_list[(int)(42)].float_value = this.expPer;
+            m_field_list[0].float_value = this.crit;
+            m_field_list[1].int32_value = this.critHurt;
+            m_field_list[2].float_value = this.attackSpeed;
+            m_field_list[3].float_value = this.moveSpeed;
+            m_field_list[4].float_value = this.hurtAvoid;
+            m_field_list[5].float_value = this.hurtAttach;
+            m_field_list[6].float_value = this.hurtRebound;
+            m_field_list[7].int32_value = this.hpRecover;
+            m_field_list[8].float_value = this.hurtPet;
+            m_field_list[9].int32_value = this.elementAttack;
+            m_field_list[10].int32_value = this.elementDefense;
+            m_field_list[11].float_value = this.immuneDefense;
+            m_field_list[12].float_value = this.block;
+            m_field_list[13].float_value = this.bleeding;
+            m_field_list[14].float_value = this.vampire;
+            m_field_list[15].float_value = this.lounder;
+            m_field_list[16].float_value = this.force;
+            m_field_list[17].float_value = this.forceHurt;
+            m_field_list[18].float_value = this.attackTotalPer;
+            m_field_list[19].float_value = this.defenseTotalPer;
+            m_field_list[20].float_value = this.hpTotalPer;
+            m_field_list[21].float_value = this.mpTotalPer;
+            m_field_list[22].float_value = this.attackWeaponPer;
+            m_field_list[23].float_value = this.defenseArmorPer;
+            m_field_list[24].float_value = this.hpArmorPer;
+            m_field_list[25].float_value = this.attackOrnamentPer;
+            m_field_list[26].float_value = this.attackBasePer;
+            m_field_list[27].float_value = this.defenseBasePer;
+            m_field_list[28].float_value = this.hpBasePer;
+            m_field_list[29].float_value = this.mpRecoverKillMonsterPer;
+            m_field_list[30].float_value = this.equipDropPer;
+            m_field_list[31].float_value = this.goldDropPer;
+            m_field_list[32].float_value = this.forceHurtPer;
+            m_field_list[33].int32_value = this.attackThreeLevel;
+            m_field_list[34].int32_value = this.attackFiveLevel;
+            m_field_list[35].int32_value = this.defenseThreeLevel;
+            m_field_list[36].int32_value = this.defenseFiveLevel;
+            m_field_list[37].float_value = this.skillPer;
+            m_field_list[38].float_value = this.dodgePer;
+            m_field_list[39].float_value = this.hitPer;
+            m_field_list[40].int32_value = this.outputHurtAttach;
+            m_field_list[41].int32_value = this.outputHurtAvoid;
+            m_field_list[42].float_value = this.expPer;
             serialize_stream(stream);
         }
 
@@ -373,91 +373,91 @@ namespace msg
             this.reset();
             unserialize_stream(stream);
             ProtoField field = null;
-            field = m_field_list[(int)(0)];
+            field = m_field_list[0];
             this.crit = field.float_value;
-            field = m_field_list[(int)(1)];
+            field = m_field_list[1];
             this.critHurt = field.int32_value;
-            field = m_field_list[(int)(2)];
+            field = m_field_list[2];
             this.attackSpeed = field.float_value;
-            field = m_field_list[(int)(3)];
+            field = m_field_list[3];
             this.moveSpeed = field.float_value;
-            field = m_field_list[(int)(4)];
+            field = m_field_list[4];
             this.hurtAvoid = field.float_value;
-            field = m_field_list[(int)(5)];
+            field = m_field_list[5];
             this.hurtAttach = field.float_value;
-            field = m_field_list[(int)(6)];
+            field = m_field_list[6];
             this.hurtRebound = field.float_value;
-            field = m_field_list[(int)(7)];
+            field = m_field_list[7];
             this.hpRecover = field.int32_value;
-            field = m_field_list[(int)(8)];
+            field = m_field_list[8];
             this.hurtPet = field.float_value;
-            field = m_field_list[(int)(9)];
+            field = m_field_list[9];
             this.elementAttack = field.int32_value;
-            field = m_field_list[(int)(10)];
+            field = m_field_list[10];
             this.elementDefense = field.int32_value;
-            field = m_field_list[(int)(11)];
+            field = m_field_list[11];
             this.immuneDefense = field.float_value;
-            field = m_field_list[(int)(12)];
+            field = m_field_list[12];
             this.block = field.float_value;
-            field = m_field_list[(int)(13)];
+            field = m_field_list[13];
             this.bleeding = field.float_value;
-            field = m_field_list[(int)(14)];
+            field = m_field_list[14];
             this.vampire = field.float_value;
-            field = m_field_list[(int)(15)];
+            field = m_field_list[15];
             this.lounder = field.float_value;
-            field = m_field_list[(int)(16)];
+            field = m_field_list[16];
             this.force = field.float_value;
-            field = m_field_list[(int)(17)];
+            field = m_field_list[17];
             this.forceHurt = field.float_value;
-            field = m_field_list[(int)(18)];
+            field = m_field_list[18];
             this.attackTotalPer = field.float_value;
-            field = m_field_list[(int)(19)];
+            field = m_field_list[19];
             this.defenseTotalPer = field.float_value;
-            field = m_field_list[(int)(20)];
+            field = m_field_list[20];
             this.hpTotalPer = field.float_value;
-            field = m_field_list[(int)(21)];
+            field = m_field_list[21];
             this.mpTotalPer = field.float_value;
-            field = m_field_list[(int)(22)];
+            field = m_field_list[22];
             this.attackWeaponPer = field.float_value;
-            field = m_field_list[(int)(23)];
+            field = m_field_list[23];
             this.defenseArmorPer = field.float_value;
-            field = m_field_list[(int)(24)];
+            field = m_field_list[24];
             this.hpArmorPer = field.float_value;
-            field = m_field_list[(int)(25)];
+            field = m_field_list[25];
             this.attackOrnamentPer = field.float_value;
-            field = m_field_list[(int)(26)];
+            field = m_field_list[26];
             this.attackBasePer = field.float_value;
-            field = m_field_list[(int)(27)];
+            field = m_field_list[27];
             this.defenseBasePer = field.float_value;
-            field = m_field_list[(int)(28)];
+            field = m_field_list[28];
             this.hpBasePer = field.float_value;
-            field = m_field_list[(int)(29)];
+            field = m_field_list[29];
             this.mpRecoverKillMonsterPer = field.float_value;
-            field = m_field_list[(int)(30)];
+            field = m_field_list[30];
             this.equipDropPer = field.float_value;
-            field = m_field_list[(int)(31)];
+            field = m_field_list[31];
             this.goldDropPer = field.float_value;
-            field = m_field_list[(int)(32)];
+            field = m_field_list[32];
             this.forceHurtPer = field.float_value;
-            field = m_field_list[(int)(33)];
+            field = m_field_list[33];
             this.attackThreeLevel = field.int32_value;
-            field = m_field_list[(int)(34)];
+            field = m_field_list[34];
             this.attackFiveLevel = field.int32_value;
-            field = m_field_list[(int)(35)];
+            field = m_field_list[35];
             this.defenseThreeLevel = field.int32_value;
-            field = m_field_list[(int)(36)];
+            field = m_field_list[36];
             this.defenseFiveLevel = field.int32_value;
-            field = m_field_list[(int)(37)];
+            field = m_field_list[37];
             this.skillPer = field.float_value;
-            field = m_field_list[(int)(38)];
+            field = m_field_list[38];
             this.dodgePer = field.float_value;
-            field = m_field_list[(int)(39)];
+            field = m_field_list[39];
             this.hitPer = field.float_value;
-            field = m_field_list[(int)(40)];
+            field = m_field_list[40];
             this.outputHurtAttach = field.int32_value;
-            field = m_field_list[(int)(41)];
+            field = m_field_list[41];
             this.outputHurtAvoid = field.int32_value;
-            field = m_field_list[(int)(42)];
+            field = m_field_list[42];
             this.expPer = field.float_value;
         }
     }
@@ -496,10 +496,10 @@ namespace msg
         public void 
         reset()
         {
-            ProtoField obj_temp_0;
-            obj_temp_0 = m_field_list[(int)(0)];
-            obj_temp_0.field_type = (uint)8;
-            obj_temp_0.field_type_name = "CombatBaseAttr";
+            ProtoField field;
+            field = m_field_list[0];
+            field.field_type = 8;
+            field.field_type_name = "CombatBaseAttr";
             // Reusing the existing child keeps pooled objects in circulation, where dropping it
             // would need a new instance each time.
             if (this.baseAttr != null)
@@ -510,10 +510,10 @@ namespace msg
             {
                 this.baseAttr = (ProtoFactory.Instance().create_instance("CombatBaseAttr") as CombatBaseAttr);
             }
-            obj_temp_0.object_value = this.baseAttr;
-            obj_temp_0 = m_field_list[(int)(1)];
-            obj_temp_0.field_type = (uint)8;
-            obj_temp_0.field_type_name = "CombatExtendAttr";
+            field.object_value = this.baseAttr;
+            field = m_field_list[1];
+            field.field_type = 8;
+            field.field_type_name = "CombatExtendAttr";
             if (this.extendAttr != null)
             {
                 this.extendAttr.reset();
@@ -522,10 +522,10 @@ namespace msg
             {
                 this.extendAttr = (ProtoFactory.Instance().create_instance("CombatExtendAttr") as CombatExtendAttr);
             }
-            obj_temp_0.object_value = this.extendAttr;
-            obj_temp_0 = m_field_list[(int)(2)];
-            obj_temp_0.field_type = (uint)8;
-            obj_temp_0.field_type_name = "CombatInfo";
+            field.object_value = this.extendAttr;
+            field = m_field_list[2];
+            field.field_type = 8;
+            field.field_type_name = "CombatInfo";
             if (this.info != null)
             {
                 this.info.reset();
@@ -534,7 +534,7 @@ namespace msg
             {
                 this.info = (ProtoFactory.Instance().create_instance("CombatInfo") as CombatInfo);
             }
-            obj_temp_0.object_value = this.info;
+            field.object_value = this.info;
         }
 
         /// <summary>
@@ -550,9 +550,9 @@ namespace msg
         public override void 
         Serialize(ProtoWriterStream stream)
         {
-            m_field_list[(int)(0)].object_value = this.baseAttr;
-            m_field_list[(int)(1)].object_value = this.extendAttr;
-            m_field_list[(int)(2)].object_value = this.info;
+            m_field_list[0].object_value = this.baseAttr;
+            m_field_list[1].object_value = this.extendAttr;
+            m_field_list[2].object_value = this.info;
             serialize_stream(stream);
         }
 
@@ -567,7 +567,7 @@ namespace msg
             this.reset();
             unserialize_stream(stream);
             ProtoField field = null;
-            field = m_field_list[(int)(0)];
+            field = m_field_list[0];
             // Dispose runs on the old reference before the field is overwritten. After the
             // assignment, nothing here would still point to it.
             if (this.baseAttr != null)
@@ -578,14 +578,14 @@ namespace msg
             // child.
             this.baseAttr = (field.object_value as CombatBaseAttr);
             field.object_value = null;
-            field = m_field_list[(int)(1)];
+            field = m_field_list[1];
             if (this.extendAttr != null)
             {
                 this.extendAttr.Dispose();
             }
             this.extendAttr = (field.object_value as CombatExtendAttr);
             field.object_value = null;
-            field = m_field_list[(int)(2)];
+            field = m_field_list[2];
             if (this.info != null)
             {
                 this.info.Dispose();
@@ -645,64 +645,64 @@ namespace msg
         public void 
         reset()
         {
-            ProtoField obj_temp_0;
-            obj_temp_0 = m_field_list[(int)(0)];
-            obj_temp_0.field_type = (uint)6;
-            obj_temp_0.double_value = (double)(0);
-            this.objId = (double)(0);
-            obj_temp_0 = m_field_list[(int)(1)];
-            obj_temp_0.field_type = (uint)6;
-            obj_temp_0.double_value = (double)(0);
-            this.weaponMain = (double)(0);
-            obj_temp_0 = m_field_list[(int)(2)];
-            obj_temp_0.field_type = (uint)6;
-            obj_temp_0.double_value = (double)(0);
-            this.weaponExtend = (double)(0);
-            obj_temp_0 = m_field_list[(int)(3)];
-            obj_temp_0.field_type = (uint)6;
-            obj_temp_0.double_value = (double)(0);
-            this.cloth = (double)(0);
-            obj_temp_0 = m_field_list[(int)(4)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.mount = (int)(0);
-            obj_temp_0 = m_field_list[(int)(5)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.pet = (int)(0);
-            obj_temp_0 = m_field_list[(int)(6)];
-            obj_temp_0.field_type = (uint)6;
-            obj_temp_0.double_value = (double)(0);
-            this.wing = (double)(0);
-            obj_temp_0 = m_field_list[(int)(7)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.title = (int)(0);
-            obj_temp_0 = m_field_list[(int)(8)];
-            obj_temp_0.field_type = (uint)7;
-            obj_temp_0.string_value = "";
+            ProtoField field;
+            field = m_field_list[0];
+            field.field_type = 6;
+            field.double_value = 0;
+            this.objId = 0;
+            field = m_field_list[1];
+            field.field_type = 6;
+            field.double_value = 0;
+            this.weaponMain = 0;
+            field = m_field_list[2];
+            field.field_type = 6;
+            field.double_value = 0;
+            this.weaponExtend = 0;
+            field = m_field_list[3];
+            field.field_type = 6;
+            field.double_value = 0;
+            this.cloth = 0;
+            field = m_field_list[4];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.mount = 0;
+            field = m_field_list[5];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.pet = 0;
+            field = m_field_list[6];
+            field.field_type = 6;
+            field.double_value = 0;
+            this.wing = 0;
+            field = m_field_list[7];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.title = 0;
+            field = m_field_list[8];
+            field.field_type = 7;
+            field.string_value = "";
             this.faction = "";
-            obj_temp_0 = m_field_list[(int)(9)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.designation = (int)(0);
-            obj_temp_0 = m_field_list[(int)(10)];
+            field = m_field_list[9];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.designation = 0;
+            field = m_field_list[10];
             // Type 10 is a bool slot that keeps its value in int32_value. reset stores 0 there to
             // stand for false.
-            obj_temp_0.field_type = (uint)10;
-            obj_temp_0.int32_value = (int)(0);
+            field.field_type = 10;
+            field.int32_value = 0;
             this.changeShape = false;
-            obj_temp_0 = m_field_list[(int)(11)];
-            obj_temp_0.field_type = (uint)10;
-            obj_temp_0.int32_value = (int)(0);
+            field = m_field_list[11];
+            field.field_type = 10;
+            field.int32_value = 0;
             this.offline = false;
-            obj_temp_0 = m_field_list[(int)(12)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.redName = (int)(0);
-            obj_temp_0 = m_field_list[(int)(13)];
-            obj_temp_0.field_type = (uint)7;
-            obj_temp_0.string_value = "";
+            field = m_field_list[12];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.redName = 0;
+            field = m_field_list[13];
+            field.field_type = 7;
+            field.string_value = "";
             this.factionId = "";
         }
 
@@ -715,21 +715,21 @@ namespace msg
         public override void 
         Serialize(ProtoWriterStream stream)
         {
-            m_field_list[(int)(0)].double_value = this.objId;
-            m_field_list[(int)(1)].double_value = this.weaponMain;
-            m_field_list[(int)(2)].double_value = this.weaponExtend;
-            m_field_list[(int)(3)].double_value = this.cloth;
-            m_field_list[(int)(4)].int32_value = this.mount;
-            m_field_list[(int)(5)].int32_value = this.pet;
-            m_field_list[(int)(6)].double_value = this.wing;
-            m_field_list[(int)(7)].int32_value = this.title;
-            m_field_list[(int)(8)].string_value = this.faction;
-            m_field_list[(int)(9)].int32_value = this.designation;
+            m_field_list[0].double_value = this.objId;
+            m_field_list[1].double_value = this.weaponMain;
+            m_field_list[2].double_value = this.weaponExtend;
+            m_field_list[3].double_value = this.cloth;
+            m_field_list[4].int32_value = this.mount;
+            m_field_list[5].int32_value = this.pet;
+            m_field_list[6].double_value = this.wing;
+            m_field_list[7].int32_value = this.title;
+            m_field_list[8].string_value = this.faction;
+            m_field_list[9].int32_value = this.designation;
             // Booleans go on the wire as 1 or 0.
-            m_field_list[(int)(10)].int32_value = (this.changeShape ? 1 : 0);
-            m_field_list[(int)(11)].int32_value = (this.offline ? 1 : 0);
-            m_field_list[(int)(12)].int32_value = this.redName;
-            m_field_list[(int)(13)].string_value = this.factionId;
+            m_field_list[10].int32_value = (this.changeShape ? 1 : 0);
+            m_field_list[11].int32_value = (this.offline ? 1 : 0);
+            m_field_list[12].int32_value = this.redName;
+            m_field_list[13].string_value = this.factionId;
             serialize_stream(stream);
         }
 
@@ -739,35 +739,35 @@ namespace msg
             this.reset();
             unserialize_stream(stream);
             ProtoField field = null;
-            field = m_field_list[(int)(0)];
+            field = m_field_list[0];
             this.objId = field.double_value;
-            field = m_field_list[(int)(1)];
+            field = m_field_list[1];
             this.weaponMain = field.double_value;
-            field = m_field_list[(int)(2)];
+            field = m_field_list[2];
             this.weaponExtend = field.double_value;
-            field = m_field_list[(int)(3)];
+            field = m_field_list[3];
             this.cloth = field.double_value;
-            field = m_field_list[(int)(4)];
+            field = m_field_list[4];
             this.mount = field.int32_value;
-            field = m_field_list[(int)(5)];
+            field = m_field_list[5];
             this.pet = field.int32_value;
-            field = m_field_list[(int)(6)];
+            field = m_field_list[6];
             this.wing = field.double_value;
-            field = m_field_list[(int)(7)];
+            field = m_field_list[7];
             this.title = field.int32_value;
-            field = m_field_list[(int)(8)];
+            field = m_field_list[8];
             this.faction = field.string_value;
-            field = m_field_list[(int)(9)];
+            field = m_field_list[9];
             this.designation = field.int32_value;
-            field = m_field_list[(int)(10)];
+            field = m_field_list[10];
             // Any nonzero value reads as true. For example, 2 from the stream becomes true, and
             // writing it back gives 1.
             this.changeShape = (field.int32_value == 0 ? false : true);
-            field = m_field_list[(int)(11)];
+            field = m_field_list[11];
             this.offline = (field.int32_value == 0 ? false : true);
-            field = m_field_list[(int)(12)];
+            field = m_field_list[12];
             this.redName = field.int32_value;
-            field = m_field_list[(int)(13)];
+            field = m_field_list[13];
             this.factionId = field.string_value;
         }
     }
@@ -813,14 +813,14 @@ namespace msg
         public void 
         reset()
         {
-            ProtoField obj_temp_0;
-            obj_temp_0 = m_field_list[(int)(0)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.code = (int)(0);
-            obj_temp_0 = m_field_list[(int)(1)];
-            obj_temp_0.field_type = (uint)8;
-            obj_temp_0.field_type_name = "BaseInfo";
+            ProtoField field;
+            field = m_field_list[0];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.code = 0;
+            field = m_field_list[1];
+            field.field_type = 8;
+            field.field_type_name = "BaseInfo";
             if (this.baseInfo != null)
             {
                 this.baseInfo.reset();
@@ -829,10 +829,10 @@ namespace msg
             {
                 this.baseInfo = (ProtoFactory.Instance().create_instance("BaseInfo") as BaseInfo);
             }
-            obj_temp_0.object_value = this.baseInfo;
-            obj_temp_0 = m_field_list[(int)(2)];
-            obj_temp_0.field_type = (uint)8;
-            obj_temp_0.field_type_name = "CombatRoleAttr";
+            field.object_value = this.baseInfo;
+            field = m_field_list[2];
+            field.field_type = 8;
+            field.field_type_name = "CombatRoleAttr";
             if (this.roleAttr != null)
             {
                 this.roleAttr.reset();
@@ -841,10 +841,10 @@ namespace msg
             {
                 this.roleAttr = (ProtoFactory.Instance().create_instance("CombatRoleAttr") as CombatRoleAttr);
             }
-            obj_temp_0.object_value = this.roleAttr;
-            obj_temp_0 = m_field_list[(int)(3)];
-            obj_temp_0.field_type = (uint)8;
-            obj_temp_0.field_type_name = "HumanShow";
+            field.object_value = this.roleAttr;
+            field = m_field_list[3];
+            field.field_type = 8;
+            field.field_type_name = "HumanShow";
             if (this.humanShow != null)
             {
                 this.humanShow.reset();
@@ -853,10 +853,10 @@ namespace msg
             {
                 this.humanShow = (ProtoFactory.Instance().create_instance("HumanShow") as HumanShow);
             }
-            obj_temp_0.object_value = this.humanShow;
-            obj_temp_0 = m_field_list[(int)(4)];
-            obj_temp_0.field_type = (uint)8;
-            obj_temp_0.field_type_name = "SceneInfo";
+            field.object_value = this.humanShow;
+            field = m_field_list[4];
+            field.field_type = 8;
+            field.field_type_name = "SceneInfo";
             if (this.sceneInfo != null)
             {
                 this.sceneInfo.reset();
@@ -865,10 +865,10 @@ namespace msg
             {
                 this.sceneInfo = (ProtoFactory.Instance().create_instance("SceneInfo") as SceneInfo);
             }
-            obj_temp_0.object_value = this.sceneInfo;
-            obj_temp_0 = m_field_list[(int)(5)];
-            obj_temp_0.field_type = (uint)8;
-            obj_temp_0.field_type_name = "SkillInfo";
+            field.object_value = this.sceneInfo;
+            field = m_field_list[5];
+            field.field_type = 8;
+            field.field_type_name = "SkillInfo";
             if (this.skillInfo != null)
             {
                 this.skillInfo.reset();
@@ -877,7 +877,7 @@ namespace msg
             {
                 this.skillInfo = (ProtoFactory.Instance().create_instance("SkillInfo") as SkillInfo);
             }
-            obj_temp_0.object_value = this.skillInfo;
+            field.object_value = this.skillInfo;
         }
 
         public void 
@@ -889,12 +889,12 @@ namespace msg
         public override void 
         Serialize(ProtoWriterStream stream)
         {
-            m_field_list[(int)(0)].int32_value = this.code;
-            m_field_list[(int)(1)].object_value = this.baseInfo;
-            m_field_list[(int)(2)].object_value = this.roleAttr;
-            m_field_list[(int)(3)].object_value = this.humanShow;
-            m_field_list[(int)(4)].object_value = this.sceneInfo;
-            m_field_list[(int)(5)].object_value = this.skillInfo;
+            m_field_list[0].int32_value = this.code;
+            m_field_list[1].object_value = this.baseInfo;
+            m_field_list[2].object_value = this.roleAttr;
+            m_field_list[3].object_value = this.humanShow;
+            m_field_list[4].object_value = this.sceneInfo;
+            m_field_list[5].object_value = this.skillInfo;
             serialize_stream(stream);
         }
 
@@ -908,38 +908,38 @@ namespace msg
             this.reset();
             unserialize_stream(stream);
             ProtoField field = null;
-            field = m_field_list[(int)(0)];
+            field = m_field_list[0];
             this.code = field.int32_value;
             // The code is read first. Each nested slot then follows in index order.
-            field = m_field_list[(int)(1)];
+            field = m_field_list[1];
             if (this.baseInfo != null)
             {
                 this.baseInfo.Dispose();
             }
             this.baseInfo = (field.object_value as BaseInfo);
             field.object_value = null;
-            field = m_field_list[(int)(2)];
+            field = m_field_list[2];
             if (this.roleAttr != null)
             {
                 this.roleAttr.Dispose();
             }
             this.roleAttr = (field.object_value as CombatRoleAttr);
             field.object_value = null;
-            field = m_field_list[(int)(3)];
+            field = m_field_list[3];
             if (this.humanShow != null)
             {
                 this.humanShow.Dispose();
             }
             this.humanShow = (field.object_value as HumanShow);
             field.object_value = null;
-            field = m_field_list[(int)(4)];
+            field = m_field_list[4];
             if (this.sceneInfo != null)
             {
                 this.sceneInfo.Dispose();
             }
             this.sceneInfo = (field.object_value as SceneInfo);
             field.object_value = null;
-            field = m_field_list[(int)(5)];
+            field = m_field_list[5];
             if (this.skillInfo != null)
             {
                 this.skillInfo.Dispose();
@@ -976,29 +976,29 @@ namespace msg
         public void 
         reset()
         {
-            ProtoField obj_temp_0;
-            obj_temp_0 = m_field_list[(int)(0)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.mainSkillId = (int)(0);
-            obj_temp_0 = m_field_list[(int)(1)];
+            ProtoField field;
+            field = m_field_list[0];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.mainSkillId = 0;
+            field = m_field_list[1];
             // Type 101 is a repeated int slot whose value is the list object itself.
-            obj_temp_0.field_type = (uint)101;
+            field.field_type = 101;
             this.childSkillsLv.Clear();
             // Deserialize leaves this slot null. This branch then rebinds the current
             // childSkillsLv on the next reset.
-            if (obj_temp_0.object_value == null)
+            if (field.object_value == null)
             {
-                obj_temp_0.object_value = this.childSkillsLv;
+                field.object_value = this.childSkillsLv;
             }
             else
             {
-                (obj_temp_0.object_value as IList).Clear();
+                (field.object_value as IList).Clear();
             }
-            obj_temp_0 = m_field_list[(int)(2)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.mainSkillLv = (int)(0);
+            field = m_field_list[2];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.mainSkillLv = 0;
         }
 
         public void 
@@ -1010,9 +1010,9 @@ namespace msg
         public override void 
         Serialize(ProtoWriterStream stream)
         {
-            m_field_list[(int)(0)].int32_value = this.mainSkillId;
-            m_field_list[(int)(1)].object_value = this.childSkillsLv;
-            m_field_list[(int)(2)].int32_value = this.mainSkillLv;
+            m_field_list[0].int32_value = this.mainSkillId;
+            m_field_list[1].object_value = this.childSkillsLv;
+            m_field_list[2].int32_value = this.mainSkillLv;
             serialize_stream(stream);
         }
 
@@ -1026,13 +1026,13 @@ namespace msg
             this.reset();
             unserialize_stream(stream);
             ProtoField field = null;
-            field = m_field_list[(int)(0)];
+            field = m_field_list[0];
             this.mainSkillId = field.int32_value;
-            field = m_field_list[(int)(1)];
+            field = m_field_list[1];
             // The slot is cleared after the handover, so this message alone holds the list.
             this.childSkillsLv = (field.object_value as List<int>);
             field.object_value = null;
-            field = m_field_list[(int)(2)];
+            field = m_field_list[2];
             this.mainSkillLv = field.int32_value;
         }
     }
@@ -1070,12 +1070,12 @@ namespace msg
         public void 
         reset()
         {
-            ProtoField obj_temp_0;
-            obj_temp_0 = m_field_list[(int)(0)];
+            ProtoField field;
+            field = m_field_list[0];
             // Type 108 is a repeated message slot, and field_type_name gives the element type to
             // build.
-            obj_temp_0.field_type = (uint)108;
-            obj_temp_0.field_type_name = "Skill";
+            field.field_type = 108;
+            field.field_type_name = "Skill";
             if (this.activeSkills != null && this.activeSkills.Count > 0)
             {
                 for (int i = 0; i < this.activeSkills.Count; i++)
@@ -1086,29 +1086,29 @@ namespace msg
             }
             // A non-null slot here is a list other than activeSkills. It is only cleared, so any
             // Skill objects it holds are not disposed at this point.
-            if (obj_temp_0.object_value == null)
+            if (field.object_value == null)
             {
-                obj_temp_0.object_value = this.activeSkills;
+                field.object_value = this.activeSkills;
             }
             else
             {
-                (obj_temp_0.object_value as IList).Clear();
+                (field.object_value as IList).Clear();
             }
-            obj_temp_0 = m_field_list[(int)(1)];
-            obj_temp_0.field_type = (uint)101;
+            field = m_field_list[1];
+            field.field_type = 101;
             this.panelSkills.Clear();
-            if (obj_temp_0.object_value == null)
+            if (field.object_value == null)
             {
-                obj_temp_0.object_value = this.panelSkills;
+                field.object_value = this.panelSkills;
             }
             else
             {
-                (obj_temp_0.object_value as IList).Clear();
+                (field.object_value as IList).Clear();
             }
-            obj_temp_0 = m_field_list[(int)(2)];
-            obj_temp_0.field_type = (uint)6;
-            obj_temp_0.double_value = (double)(0);
-            this.sp = (double)(0);
+            field = m_field_list[2];
+            field.field_type = 6;
+            field.double_value = 0;
+            this.sp = 0;
         }
 
         public void 
@@ -1120,9 +1120,9 @@ namespace msg
         public override void 
         Serialize(ProtoWriterStream stream)
         {
-            m_field_list[(int)(0)].object_value = this.activeSkills;
-            m_field_list[(int)(1)].object_value = this.panelSkills;
-            m_field_list[(int)(2)].double_value = this.sp;
+            m_field_list[0].object_value = this.activeSkills;
+            m_field_list[1].object_value = this.panelSkills;
+            m_field_list[2].double_value = this.sp;
             serialize_stream(stream);
         }
 
@@ -1136,28 +1136,28 @@ namespace msg
             this.reset();
             unserialize_stream(stream);
             ProtoField field = null;
-            field = m_field_list[(int)(0)];
+            field = m_field_list[0];
             // The read list is taken from the slot and the slot set to null first. The next reset
             // then binds activeSkills rather than this temporary list.
-            IList obj_temp_0 = field.object_value as IList;;
+            IList items = field.object_value as IList;
             field.object_value = null;
-            if (obj_temp_0 != null)
+            if (items != null)
             {
-                for (int i = 0; i < obj_temp_0.Count; i++)
+                for (int i = 0; i < items.Count; i++)
                 {
                     // A non-Skill element would be added as null.
-                    this.activeSkills.Add((obj_temp_0[i] as Skill));
+                    this.activeSkills.Add((items[i] as Skill));
                 }
                 // Emptying the temporary list after copying leaves each Skill referenced only from
                 // activeSkills, so reset alone decides when it is disposed.
-                obj_temp_0.Clear();
+                items.Clear();
             }
-            field = m_field_list[(int)(1)];
+            field = m_field_list[1];
             // Replaces the list object. A null slot or a non-List<int> value leaves panelSkills
             // null.
             this.panelSkills = (field.object_value as List<int>);
             field.object_value = null;
-            field = m_field_list[(int)(2)];
+            field = m_field_list[2];
             this.sp = field.double_value;
         }
     }
@@ -1184,19 +1184,19 @@ namespace msg
         public void 
         reset()
         {
-            ProtoField obj_temp_0;
-            obj_temp_0 = m_field_list[(int)(0)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.mainSkillId = (int)(0);
-            obj_temp_0 = m_field_list[(int)(1)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.index = (int)(0);
-            obj_temp_0 = m_field_list[(int)(2)];
-            obj_temp_0.field_type = (uint)1;
-            obj_temp_0.int32_value = (int)(0);
-            this.group = (int)(0);
+            ProtoField field;
+            field = m_field_list[0];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.mainSkillId = 0;
+            field = m_field_list[1];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.index = 0;
+            field = m_field_list[2];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.group = 0;
         }
 
         public void 
@@ -1208,9 +1208,9 @@ namespace msg
         public override void 
         Serialize(ProtoWriterStream stream)
         {
-            m_field_list[(int)(0)].int32_value = this.mainSkillId;
-            m_field_list[(int)(1)].int32_value = this.index;
-            m_field_list[(int)(2)].int32_value = this.group;
+            m_field_list[0].int32_value = this.mainSkillId;
+            m_field_list[1].int32_value = this.index;
+            m_field_list[2].int32_value = this.group;
             serialize_stream(stream);
         }
 
@@ -1220,11 +1220,11 @@ namespace msg
             this.reset();
             unserialize_stream(stream);
             ProtoField field = null;
-            field = m_field_list[(int)(0)];
+            field = m_field_list[0];
             this.mainSkillId = field.int32_value;
-            field = m_field_list[(int)(1)];
+            field = m_field_list[1];
             this.index = field.int32_value;
-            field = m_field_list[(int)(2)];
+            field = m_field_list[2];
             this.group = field.int32_value;
         }
     }
@@ -1255,17 +1255,17 @@ namespace msg
         public void 
         reset()
         {
-            ProtoField obj_temp_0;
-            obj_temp_0 = m_field_list[(int)(0)];
-            obj_temp_0.field_type = (uint)101;
+            ProtoField field;
+            field = m_field_list[0];
+            field.field_type = 101;
             this.panelSkills.Clear();
-            if (obj_temp_0.object_value == null)
+            if (field.object_value == null)
             {
-                obj_temp_0.object_value = this.panelSkills;
+                field.object_value = this.panelSkills;
             }
             else
             {
-                (obj_temp_0.object_value as IList).Clear();
+                (field.object_value as IList).Clear();
             }
         }
 
@@ -1278,7 +1278,7 @@ namespace msg
         public override void 
         Serialize(ProtoWriterStream stream)
         {
-            m_field_list[(int)(0)].object_value = this.panelSkills;
+            m_field_list[0].object_value = this.panelSkills;
             serialize_stream(stream);
         }
 
@@ -1292,7 +1292,7 @@ namespace msg
             this.reset();
             unserialize_stream(stream);
             ProtoField field = null;
-            field = m_field_list[(int)(0)];
+            field = m_field_list[0];
             this.panelSkills = (field.object_value as List<int>);
             field.object_value = null;
         }
@@ -1320,15 +1320,15 @@ namespace msg
         public void 
         reset()
         {
-            ProtoField obj_temp_0;
-            obj_temp_0 = m_field_list[(int)(0)];
-            obj_temp_0.field_type = (uint)6;
-            obj_temp_0.double_value = (double)(0);
-            this.curSp = (double)(0);
-            obj_temp_0 = m_field_list[(int)(1)];
-            obj_temp_0.field_type = (uint)6;
-            obj_temp_0.double_value = (double)(0);
-            this.sp = (double)(0);
+            ProtoField field;
+            field = m_field_list[0];
+            field.field_type = 6;
+            field.double_value = 0;
+            this.curSp = 0;
+            field = m_field_list[1];
+            field.field_type = 6;
+            field.double_value = 0;
+            this.sp = 0;
         }
 
         public void 
@@ -1340,8 +1340,8 @@ namespace msg
         public override void 
         Serialize(ProtoWriterStream stream)
         {
-            m_field_list[(int)(0)].double_value = this.curSp;
-            m_field_list[(int)(1)].double_value = this.sp;
+            m_field_list[0].double_value = this.curSp;
+            m_field_list[1].double_value = this.sp;
             serialize_stream(stream);
         }
 
@@ -1351,9 +1351,9 @@ namespace msg
             this.reset();
             unserialize_stream(stream);
             ProtoField field = null;
-            field = m_field_list[(int)(0)];
+            field = m_field_list[0];
             this.curSp = field.double_value;
-            field = m_field_list[(int)(1)];
+            field = m_field_list[1];
             this.sp = field.double_value;
         }
     }
