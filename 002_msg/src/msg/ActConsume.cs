@@ -14,7 +14,7 @@ namespace msg
         public ActConsume()
         {
             // Zero slots, which makes reset a no-op.
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }

@@ -14,7 +14,7 @@ namespace msg
         public ActOpenServer()
         {
             // Zero slots, so init_fields creates no fields.
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }

@@ -20,7 +20,7 @@ namespace msg
         public ActivityId()
         {
             // Must be set before init_fields so the base builds exactly four field slots.
-            m_field_size = (ulong)4;
+            m_field_size = 4;
             init_fields();
             reset();
         }
@@ -30,22 +30,22 @@ namespace msg
             ProtoField field;
 
             field = m_field_list[0];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            type = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            type = 0;
 
             field = m_field_list[1];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            id = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            id = 0;
 
             field = m_field_list[2];
-            field.field_type = (ulong)7;
+            field.field_type = 7;
             field.string_value = "";
             srcId = "";
 
             field = m_field_list[3];
-            field.field_type = (ulong)7;
+            field.field_type = 7;
             field.string_value = "";
             name = "";
 
@@ -78,16 +78,16 @@ namespace msg
             ProtoField field = null;
 
             field = m_field_list[0];
-            type = (int)field.int32_value;
+            type = field.int32_value;
 
             field = m_field_list[1];
-            id = (int)field.int32_value;
+            id = field.int32_value;
 
             field = m_field_list[2];
-            srcId = (string)field.string_value;
+            srcId = field.string_value;
 
             field = m_field_list[3];
-            name = (string)field.string_value;
+            name = field.string_value;
 
         }
     }   

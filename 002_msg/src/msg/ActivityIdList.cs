@@ -14,7 +14,7 @@ namespace msg
 
         public ActivityIdList()
         {
-            m_field_size = (ulong)1;
+            m_field_size = 1;
             init_fields();
             reset();
         }
@@ -26,7 +26,7 @@ namespace msg
             field = m_field_list[0];
             // 108 marks a repeated message field, and the type name tells the reader which pooled
             // type to create for each element.
-            field.field_type = (ulong)(108); // message
+            field.field_type = 108; // message
             field.field_type_name = "ActivityId";
             if (ids != null && ids.Count > 0)
             {

@@ -28,7 +28,7 @@ namespace msg
 
         public ActivityInfo()
         {
-            m_field_size = (ulong)8;
+            m_field_size = 8;
             init_fields();
             reset();
         }
@@ -38,28 +38,28 @@ namespace msg
             ProtoField field;
 
             field = m_field_list[0];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            code = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            code = 0;
 
             field = m_field_list[1];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            type = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            type = 0;
 
             field = m_field_list[2];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            id = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            id = 0;
 
             field = m_field_list[3];
-            field.field_type = (ulong)6; // double
+            field.field_type = 6; // double
             field.double_value = 0;
             remainTm = 0;
 
             field = m_field_list[4];
             // 8 marks a single nested message, as opposed to 108 for a repeated one.
-            field.field_type = (ulong)(8); // message
+            field.field_type = 8; // message
             field.field_type_name = "ActHoliday";
             if (actHoliday != null)
             {
@@ -76,7 +76,7 @@ namespace msg
             
 
             field = m_field_list[5];
-            field.field_type = (ulong)(8); // message
+            field.field_type = 8; // message
             field.field_type_name = "ActOpenServer";
             if (actOpenServer != null)
             {
@@ -90,7 +90,7 @@ namespace msg
             
 
             field = m_field_list[6];
-            field.field_type = (ulong)(8); // message
+            field.field_type = 8; // message
             field.field_type_name = "ActRecharge";
             if (actRecharge != null)
             {
@@ -104,7 +104,7 @@ namespace msg
             
 
             field = m_field_list[7];
-            field.field_type = (ulong)(8); // message
+            field.field_type = 8; // message
             field.field_type_name = "ActConsume";
             if (actConsume != null)
             {
@@ -147,16 +147,16 @@ namespace msg
             ProtoField field = null;
 
             field = m_field_list[0];
-            code = (int)field.int32_value;
+            code = field.int32_value;
 
             field = m_field_list[1];
-            type = (int)field.int32_value;
+            type = field.int32_value;
 
             field = m_field_list[2];
-            id = (int)field.int32_value;
+            id = field.int32_value;
 
             field = m_field_list[3];
-            remainTm = (double)field.double_value;
+            remainTm = field.double_value;
 
             field = m_field_list[4];
             // The instance created during reset goes back to the pool before being replaced by the

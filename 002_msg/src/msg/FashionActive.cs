@@ -16,7 +16,7 @@ namespace msg
         public FashionActive()
         {
             // Three slots, matching the three fields reset and serialize touch.
-            m_field_size = (ulong)3;
+            m_field_size = 3;
             init_fields();
             reset();
         }
@@ -26,19 +26,19 @@ namespace msg
             ProtoField field;
 
             field = m_field_list[0];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            id = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            id = 0;
 
             field = m_field_list[1];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            count = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            count = 0;
 
             field = m_field_list[2];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            remainCount = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            remainCount = 0;
 
 
         }
@@ -68,13 +68,13 @@ namespace msg
             ProtoField field = null;
 
             field = m_field_list[0];
-            id = (int)field.int32_value;
+            id = field.int32_value;
 
             field = m_field_list[1];
-            count = (int)field.int32_value;
+            count = field.int32_value;
 
             field = m_field_list[2];
-            remainCount = (int)field.int32_value;
+            remainCount = field.int32_value;
 
         }
     }   

@@ -28,7 +28,7 @@ namespace msg
         public FashionInfo()
         {
             // Must equal the highest slot index plus one. Slot 11 is the last, so this is 12.
-            m_field_size = (ulong)12;
+            m_field_size = 12;
             init_fields();
             reset();
         }
@@ -38,52 +38,52 @@ namespace msg
             ProtoField field;
 
             field = m_field_list[0];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            coatId = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            coatId = 0;
 
             field = m_field_list[1];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            weaponId = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            weaponId = 0;
 
             field = m_field_list[2];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            armId = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            armId = 0;
 
             field = m_field_list[3];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            isHide = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            isHide = 0;
 
             field = m_field_list[4];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            storerLevel = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            storerLevel = 0;
 
             field = m_field_list[5];
-            field.field_type = (ulong)6; // double
+            field.field_type = 6; // double
             field.double_value = 0;
             storerExp = 0;
 
             field = m_field_list[6];
-            field.field_type = (ulong)6; // double
+            field.field_type = 6; // double
             field.double_value = 0;
             totalHp = 0;
 
             field = m_field_list[7];
-            field.field_type = (ulong)6; // double
+            field.field_type = 6; // double
             field.double_value = 0;
             totalDefence = 0;
 
             field = m_field_list[8];
-            field.field_type = (ulong)6; // double
+            field.field_type = 6; // double
             field.double_value = 0;
             totalAttack = 0;
 
             field = m_field_list[9];
-            field.field_type = (ulong)(108); // message
+            field.field_type = 108; // message
             field.field_type_name = "FashionActive";
             // Elements are pooled objects, so each is returned to the pool before the list is
             // emptied.
@@ -108,7 +108,7 @@ namespace msg
 
 
             field = m_field_list[10];
-            field.field_type = (ulong)(108); // message
+            field.field_type = 108; // message
             field.field_type_name = "SingleItem";
             // Same pooled-element cleanup as for active, applied to the SingleItem list.
             if (item != null && item.Count > 0)
@@ -129,9 +129,9 @@ namespace msg
             }
 
             field = m_field_list[11];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            occ = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            occ = 0;
 
 
         }
@@ -169,31 +169,31 @@ namespace msg
             System.Collections.IList list = null;
 
             field = m_field_list[0];
-            coatId = (int)field.int32_value;
+            coatId = field.int32_value;
 
             field = m_field_list[1];
-            weaponId = (int)field.int32_value;
+            weaponId = field.int32_value;
 
             field = m_field_list[2];
-            armId = (int)field.int32_value;
+            armId = field.int32_value;
 
             field = m_field_list[3];
-            isHide = (int)field.int32_value;
+            isHide = field.int32_value;
 
             field = m_field_list[4];
-            storerLevel = (int)field.int32_value;
+            storerLevel = field.int32_value;
 
             field = m_field_list[5];
-            storerExp = (double)field.double_value;
+            storerExp = field.double_value;
 
             field = m_field_list[6];
-            totalHp = (double)field.double_value;
+            totalHp = field.double_value;
 
             field = m_field_list[7];
-            totalDefence = (double)field.double_value;
+            totalDefence = field.double_value;
 
             field = m_field_list[8];
-            totalAttack = (double)field.double_value;
+            totalAttack = field.double_value;
 
             field = m_field_list[9];
             list = field.object_value as System.Collections.IList;
@@ -225,7 +225,7 @@ namespace msg
 
             // occ is read last to match its slot position, after both lists.
             field = m_field_list[11];
-            occ = (int)field.int32_value;
+            occ = field.int32_value;
 
         }
     }   

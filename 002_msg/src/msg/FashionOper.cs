@@ -14,7 +14,7 @@ namespace msg
 
         public FashionOper()
         {
-            m_field_size = (ulong)2;
+            m_field_size = 2;
             init_fields();
             reset();
         }
@@ -24,13 +24,13 @@ namespace msg
             ProtoField field;
 
             field = m_field_list[0];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            opt = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            opt = 0;
 
             field = m_field_list[1];
             // The id travels as a double, which holds integers exactly only up to 2^53.
-            field.field_type = (ulong)6; // double
+            field.field_type = 6; // double
             field.double_value = 0;
             id = 0;
 
@@ -61,10 +61,10 @@ namespace msg
             ProtoField field = null;
 
             field = m_field_list[0];
-            opt = (int)field.int32_value;
+            opt = field.int32_value;
 
             field = m_field_list[1];
-            id = (double)field.double_value;
+            id = field.double_value;
 
         }
     }   

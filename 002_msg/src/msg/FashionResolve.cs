@@ -15,7 +15,7 @@ namespace msg
 
         public FashionResolve()
         {
-            m_field_size = (ulong)2;
+            m_field_size = 2;
             init_fields();
             reset();
         }
@@ -25,12 +25,12 @@ namespace msg
             ProtoField field;
 
             field = m_field_list[0];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            opt = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            opt = 0;
 
             field = m_field_list[1];
-            field.field_type = (ulong)(108); // message
+            field.field_type = 108; // message
             field.field_type_name = "SingleItem";
             if (item != null && item.Count > 0)
             {
@@ -77,7 +77,7 @@ namespace msg
             System.Collections.IList list = null;
 
             field = m_field_list[0];
-            opt = (int)field.int32_value;
+            opt = field.int32_value;
 
             field = m_field_list[1];
             list = field.object_value as System.Collections.IList;

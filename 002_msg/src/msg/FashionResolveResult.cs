@@ -14,7 +14,7 @@ namespace msg
 
         public FashionResolveResult()
         {
-            m_field_size = (ulong)2;
+            m_field_size = 2;
             init_fields();
             reset();
         }
@@ -24,14 +24,14 @@ namespace msg
             ProtoField field;
 
             field = m_field_list[0];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            code = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            code = 0;
 
             field = m_field_list[1];
             // Exp is stored as a double, so fractional or very large values survive the round trip
             // unchanged.
-            field.field_type = (ulong)6; // double
+            field.field_type = 6; // double
             field.double_value = 0;
             exp = 0;
 
@@ -62,10 +62,10 @@ namespace msg
             ProtoField field = null;
 
             field = m_field_list[0];
-            code = (int)field.int32_value;
+            code = field.int32_value;
 
             field = m_field_list[1];
-            exp = (double)field.double_value;
+            exp = field.double_value;
 
         }
     }   

@@ -9,7 +9,7 @@ namespace msg
     {
         public AchievementCommon()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -39,7 +39,7 @@ namespace msg
     {
         public AchievementOverview()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -69,7 +69,7 @@ namespace msg
     {
         public ActivityDaily()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -99,7 +99,7 @@ namespace msg
     {
         public ActivityList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -129,7 +129,7 @@ namespace msg
     {
         public ArenaAward()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -159,7 +159,7 @@ namespace msg
     {
         public ArenaPanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -189,7 +189,7 @@ namespace msg
     {
         public ArenaRankItem()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -219,7 +219,7 @@ namespace msg
     {
         public ArenaRankList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -249,7 +249,7 @@ namespace msg
     {
         public AutoPickUp()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -279,7 +279,7 @@ namespace msg
     {
         public Award()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -309,7 +309,7 @@ namespace msg
     {
         public BlackOperInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -339,7 +339,7 @@ namespace msg
     {
         public BlackPanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -369,7 +369,7 @@ namespace msg
     {
         public BossItem()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -399,7 +399,7 @@ namespace msg
     {
         public BossList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -429,7 +429,7 @@ namespace msg
     {
         public BoxInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -459,7 +459,7 @@ namespace msg
     {
         public BuyInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -489,7 +489,7 @@ namespace msg
     {
         public ChangeOccInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -519,7 +519,7 @@ namespace msg
     {
         public ChatContent()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -549,7 +549,7 @@ namespace msg
     {
         public ChatEquip()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -579,7 +579,7 @@ namespace msg
     {
         public CheckInAchieve()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -609,7 +609,7 @@ namespace msg
     {
         public CombatHp()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -639,7 +639,7 @@ namespace msg
     {
         public ConfirmFriendInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -669,7 +669,7 @@ namespace msg
     {
         public ConfirmNotice()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -699,7 +699,7 @@ namespace msg
     {
         public CopperSupplicate()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -729,7 +729,7 @@ namespace msg
     {
         public CopyInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -759,7 +759,7 @@ namespace msg
     {
         public CopyQuickFinishResult()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -789,7 +789,7 @@ namespace msg
     {
         public CopyWinResult()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -819,7 +819,7 @@ namespace msg
     {
         public DailyInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -849,7 +849,7 @@ namespace msg
     {
         public DelMemberInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -879,7 +879,7 @@ namespace msg
     {
         public Designation()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -909,7 +909,7 @@ namespace msg
     {
         public DesignationAttr()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -939,7 +939,7 @@ namespace msg
     {
         public DesignationInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -971,7 +971,7 @@ namespace msg
 
         public Double()
         {
-            m_field_size = (ulong)1;
+            m_field_size = 1;
             init_fields();
             reset();
         }
@@ -979,7 +979,7 @@ namespace msg
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = (ulong)6;
+            field.field_type = 6;
             field.double_value = 0;
             value = 0;
         }
@@ -999,7 +999,7 @@ namespace msg
         {
             reset();
             unserialize_stream(stream);
-            value = (double)m_field_list[0].double_value;
+            value = m_field_list[0].double_value;
         }
     }
 
@@ -1007,7 +1007,7 @@ namespace msg
     {
         public DropInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1037,7 +1037,7 @@ namespace msg
     {
         public DropItem()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1067,7 +1067,7 @@ namespace msg
     {
         public DropList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1097,7 +1097,7 @@ namespace msg
     {
         public Effect()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1127,7 +1127,7 @@ namespace msg
     {
         public Email()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1157,7 +1157,7 @@ namespace msg
     {
         public EmailAttachment()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1187,7 +1187,7 @@ namespace msg
     {
         public EmailContent()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1217,7 +1217,7 @@ namespace msg
     {
         public EmailIdList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1247,7 +1247,7 @@ namespace msg
     {
         public EmailList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1277,7 +1277,7 @@ namespace msg
     {
         public EmailUuid()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1307,7 +1307,7 @@ namespace msg
     {
         public EnemyPanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1337,7 +1337,7 @@ namespace msg
     {
         public EquipBuild()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1367,7 +1367,7 @@ namespace msg
     {
         public EquipCJAffiche()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1397,7 +1397,7 @@ namespace msg
     {
         public EquipCJBag()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1427,7 +1427,7 @@ namespace msg
     {
         public EquipCJInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1457,7 +1457,7 @@ namespace msg
     {
         public EquipCJList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1487,7 +1487,7 @@ namespace msg
     {
         public EquipCJRecord()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1517,7 +1517,7 @@ namespace msg
     {
         public EquipCJScoreStore()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1547,7 +1547,7 @@ namespace msg
     {
         public EquipScore()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1577,7 +1577,7 @@ namespace msg
     {
         public EvilBossPanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1607,7 +1607,7 @@ namespace msg
     {
         public ExchangeFayin()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1637,7 +1637,7 @@ namespace msg
     {
         public ExpPanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1667,7 +1667,7 @@ namespace msg
     {
         public ExpSupplicate()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1697,7 +1697,7 @@ namespace msg
     {
         public FactionBag()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1727,7 +1727,7 @@ namespace msg
     {
         public FactionBagLog()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1757,7 +1757,7 @@ namespace msg
     {
         public FactionBagLogList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1787,7 +1787,7 @@ namespace msg
     {
         public FactionInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1817,7 +1817,7 @@ namespace msg
     {
         public FactionIntroduce()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1847,7 +1847,7 @@ namespace msg
     {
         public FactionIntroduceList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1877,7 +1877,7 @@ namespace msg
     {
         public FactionItem()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1907,7 +1907,7 @@ namespace msg
     {
         public FactionMember()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1937,7 +1937,7 @@ namespace msg
     {
         public FactionMemberEx()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1967,7 +1967,7 @@ namespace msg
     {
         public FactionPosition()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -1997,7 +1997,7 @@ namespace msg
     {
         public FactionRequest()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2027,7 +2027,7 @@ namespace msg
     {
         public FactionRequestList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2057,7 +2057,7 @@ namespace msg
     {
         public FactionSkill()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2087,7 +2087,7 @@ namespace msg
     {
         public FactionSkillList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2117,7 +2117,7 @@ namespace msg
     {
         public Fayin()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2147,7 +2147,7 @@ namespace msg
     {
         public FayinBag()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2177,7 +2177,7 @@ namespace msg
     {
         public FayinCJ()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2207,7 +2207,7 @@ namespace msg
     {
         public FayinCJInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2237,7 +2237,7 @@ namespace msg
     {
         public FayinGrids()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2267,7 +2267,7 @@ namespace msg
     {
         public FayinInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2297,7 +2297,7 @@ namespace msg
     {
         public FocusBoss()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2327,7 +2327,7 @@ namespace msg
     {
         public FriendPanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2357,7 +2357,7 @@ namespace msg
     {
         public FriendPanelAllInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2387,7 +2387,7 @@ namespace msg
     {
         public GeneralInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2417,7 +2417,7 @@ namespace msg
     {
         public GetResTips()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2447,7 +2447,7 @@ namespace msg
     {
         public GiftPackLevelInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2477,7 +2477,7 @@ namespace msg
     {
         public GiftPackState()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2507,7 +2507,7 @@ namespace msg
     {
         public GoldRebate()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2537,7 +2537,7 @@ namespace msg
     {
         public GroupBossPanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2567,7 +2567,7 @@ namespace msg
     {
         public Human()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2597,7 +2597,7 @@ namespace msg
     {
         public HumanTitle()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2627,7 +2627,7 @@ namespace msg
     {
         public InlayFayin()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2659,7 +2659,7 @@ namespace msg
 
         public Int()
         {
-            m_field_size = (ulong)1;
+            m_field_size = 1;
             init_fields();
             reset();
         }
@@ -2667,9 +2667,9 @@ namespace msg
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            value = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            value = 0;
         }
 
         public void Dispose()
@@ -2687,7 +2687,7 @@ namespace msg
         {
             reset();
             unserialize_stream(stream);
-            value = (int)m_field_list[0].int32_value;
+            value = m_field_list[0].int32_value;
         }
     }
 
@@ -2695,7 +2695,7 @@ namespace msg
     {
         public InviteFriend()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2725,7 +2725,7 @@ namespace msg
     {
         public JingJiePanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2755,7 +2755,7 @@ namespace msg
     {
         public KaifuKHCeInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2785,7 +2785,7 @@ namespace msg
     {
         public KaifuKHDiamond()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2815,7 +2815,7 @@ namespace msg
     {
         public KaifuKHDiamondInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2845,7 +2845,7 @@ namespace msg
     {
         public KaifuKHGem()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2875,7 +2875,7 @@ namespace msg
     {
         public KaifuKHGemInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2905,7 +2905,7 @@ namespace msg
     {
         public KaifuKHHumanCe()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2935,7 +2935,7 @@ namespace msg
     {
         public KaifuKHHumanLevel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2965,7 +2965,7 @@ namespace msg
     {
         public KaifuKHLevelInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -2995,7 +2995,7 @@ namespace msg
     {
         public KaifuKHRide()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3025,7 +3025,7 @@ namespace msg
     {
         public KaifuKHRideInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3055,7 +3055,7 @@ namespace msg
     {
         public KillItem()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3085,7 +3085,7 @@ namespace msg
     {
         public KindJourney()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3115,7 +3115,7 @@ namespace msg
     {
         public LevelAchieve()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3145,7 +3145,7 @@ namespace msg
     {
         public MonsterAppear()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3177,7 +3177,7 @@ namespace msg
 
         public MyString()
         {
-            m_field_size = (ulong)1;
+            m_field_size = 1;
             init_fields();
             reset();
         }
@@ -3185,7 +3185,7 @@ namespace msg
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = (ulong)7;
+            field.field_type = 7;
             field.string_value = "";
             value = "";
         }
@@ -3205,7 +3205,7 @@ namespace msg
         {
             reset();
             unserialize_stream(stream);
-            value = (string)m_field_list[0].string_value;
+            value = m_field_list[0].string_value;
         }
     }
 
@@ -3215,7 +3215,7 @@ namespace msg
 
         public MyStringList()
         {
-            m_field_size = (ulong)1;
+            m_field_size = 1;
             init_fields();
             reset();
         }
@@ -3223,7 +3223,7 @@ namespace msg
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = (ulong)107;
+            field.field_type = 107;
             values.Clear();
             if (field.object_value == null)
             {
@@ -3259,7 +3259,7 @@ namespace msg
     {
         public NearbyHumanArry()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3289,7 +3289,7 @@ namespace msg
     {
         public ObjArray()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3321,7 +3321,7 @@ namespace msg
 
         public ObjId()
         {
-            m_field_size = (ulong)1;
+            m_field_size = 1;
             init_fields();
             reset();
         }
@@ -3329,7 +3329,7 @@ namespace msg
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = (ulong)6;
+            field.field_type = 6;
             field.double_value = 0;
             objId = 0;
         }
@@ -3349,7 +3349,7 @@ namespace msg
         {
             reset();
             unserialize_stream(stream);
-            objId = (double)m_field_list[0].double_value;
+            objId = m_field_list[0].double_value;
         }
     }
 
@@ -3357,7 +3357,7 @@ namespace msg
     {
         public OfflineSetting()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3387,7 +3387,7 @@ namespace msg
     {
         public PersonGrownUp()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3417,7 +3417,7 @@ namespace msg
     {
         public PetCulture()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3447,7 +3447,7 @@ namespace msg
     {
         public PetPanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3477,7 +3477,7 @@ namespace msg
     {
         public PkEnterScene()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3507,7 +3507,7 @@ namespace msg
     {
         public PkLeaveScreenInfoArray()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3537,7 +3537,7 @@ namespace msg
     {
         public PkShowBox()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3567,7 +3567,7 @@ namespace msg
     {
         public PkShowInfoArray()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3597,7 +3597,7 @@ namespace msg
     {
         public PkShowNpc()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3627,7 +3627,7 @@ namespace msg
     {
         public PlayerInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3657,7 +3657,7 @@ namespace msg
     {
         public PrivateChatContent()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3687,7 +3687,7 @@ namespace msg
     {
         public Prompt()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3717,7 +3717,7 @@ namespace msg
     {
         public QitianList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3747,7 +3747,7 @@ namespace msg
     {
         public QitianNode()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3777,7 +3777,7 @@ namespace msg
     {
         public RankCE()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3807,7 +3807,7 @@ namespace msg
     {
         public RankCEList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3837,7 +3837,7 @@ namespace msg
     {
         public RankCJ()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3867,7 +3867,7 @@ namespace msg
     {
         public RankCJList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3897,7 +3897,7 @@ namespace msg
     {
         public RankDiamond()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3927,7 +3927,7 @@ namespace msg
     {
         public RankDiamondList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3957,7 +3957,7 @@ namespace msg
     {
         public RankFayin()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -3987,7 +3987,7 @@ namespace msg
     {
         public RankFayinList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4017,7 +4017,7 @@ namespace msg
     {
         public RankGem()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4047,7 +4047,7 @@ namespace msg
     {
         public RankGemList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4077,7 +4077,7 @@ namespace msg
     {
         public RankLvl()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4107,7 +4107,7 @@ namespace msg
     {
         public RankLvlList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4137,7 +4137,7 @@ namespace msg
     {
         public RankOffline()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4167,7 +4167,7 @@ namespace msg
     {
         public RankOfflineList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4197,7 +4197,7 @@ namespace msg
     {
         public RankPet()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4227,7 +4227,7 @@ namespace msg
     {
         public RankPetList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4257,7 +4257,7 @@ namespace msg
     {
         public RankRide()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4287,7 +4287,7 @@ namespace msg
     {
         public RankRideList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4317,7 +4317,7 @@ namespace msg
     {
         public RankType()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4347,7 +4347,7 @@ namespace msg
     {
         public RecentContactPanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4377,7 +4377,7 @@ namespace msg
     {
         public RechargeInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4407,7 +4407,7 @@ namespace msg
     {
         public RecommendPlayerList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4437,7 +4437,7 @@ namespace msg
     {
         public RequestTradeLogin()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4467,7 +4467,7 @@ namespace msg
     {
         public ResolveFayin()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4499,7 +4499,7 @@ namespace msg
 
         public RetCode()
         {
-            m_field_size = (ulong)1;
+            m_field_size = 1;
             init_fields();
             reset();
         }
@@ -4507,9 +4507,9 @@ namespace msg
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = (ulong)1;
-            field.int32_value = (int)0;
-            code = (int)0;
+            field.field_type = 1;
+            field.int32_value = 0;
+            code = 0;
         }
 
         public void Dispose()
@@ -4527,7 +4527,7 @@ namespace msg
         {
             reset();
             unserialize_stream(stream);
-            code = (int)m_field_list[0].int32_value;
+            code = m_field_list[0].int32_value;
         }
     }
 
@@ -4535,7 +4535,7 @@ namespace msg
     {
         public Retrieve()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4565,7 +4565,7 @@ namespace msg
     {
         public RetrieveInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4595,7 +4595,7 @@ namespace msg
     {
         public RideInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4625,7 +4625,7 @@ namespace msg
     {
         public RideShow()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4655,7 +4655,7 @@ namespace msg
     {
         public RideState()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4685,7 +4685,7 @@ namespace msg
     {
         public SceneBranch()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4715,7 +4715,7 @@ namespace msg
     {
         public SignInDay()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4745,7 +4745,7 @@ namespace msg
     {
         public SignInInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4775,7 +4775,7 @@ namespace msg
     {
         public SkillFinish()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4805,7 +4805,7 @@ namespace msg
     {
         public SkillId()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4835,7 +4835,7 @@ namespace msg
     {
         public SkillPanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4865,7 +4865,7 @@ namespace msg
     {
         public SkillPlay()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4895,7 +4895,7 @@ namespace msg
     {
         public SkillPlayTime()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4925,7 +4925,7 @@ namespace msg
     {
         public SkillTime()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4955,7 +4955,7 @@ namespace msg
     {
         public SkillWarning()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -4985,7 +4985,7 @@ namespace msg
     {
         public SkillWarningResult()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5015,7 +5015,7 @@ namespace msg
     {
         public SocialRelation()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5045,7 +5045,7 @@ namespace msg
     {
         public StrengThenInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5075,7 +5075,7 @@ namespace msg
     {
         public SupGetResTips()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5105,7 +5105,7 @@ namespace msg
     {
         public SupplicateInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5135,7 +5135,7 @@ namespace msg
     {
         public SysTime()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5165,7 +5165,7 @@ namespace msg
     {
         public TaskGetResTips()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5195,7 +5195,7 @@ namespace msg
     {
         public TeamAsk()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5225,7 +5225,7 @@ namespace msg
     {
         public TeamAskList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5255,7 +5255,7 @@ namespace msg
     {
         public TeamCopyList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5285,7 +5285,7 @@ namespace msg
     {
         public TeamInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5315,7 +5315,7 @@ namespace msg
     {
         public TeamInfoList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5345,7 +5345,7 @@ namespace msg
     {
         public TeamLimit()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5375,7 +5375,7 @@ namespace msg
     {
         public TeamList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5405,7 +5405,7 @@ namespace msg
     {
         public TeamMatching()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5435,7 +5435,7 @@ namespace msg
     {
         public TeamMember()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5465,7 +5465,7 @@ namespace msg
     {
         public TeamRequest()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5495,7 +5495,7 @@ namespace msg
     {
         public TradeCondition()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5525,7 +5525,7 @@ namespace msg
     {
         public TradeConditionString()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5555,7 +5555,7 @@ namespace msg
     {
         public TradeItem()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5585,7 +5585,7 @@ namespace msg
     {
         public TradeItemIntroduce()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5615,7 +5615,7 @@ namespace msg
     {
         public TradeItemIntroduceList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5645,7 +5645,7 @@ namespace msg
     {
         public TradeItemPrice()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5675,7 +5675,7 @@ namespace msg
     {
         public TradeItemReference()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5705,7 +5705,7 @@ namespace msg
     {
         public TradeItemWithdraw()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5735,7 +5735,7 @@ namespace msg
     {
         public TradeLog()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5765,7 +5765,7 @@ namespace msg
     {
         public TradeLogList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5795,7 +5795,7 @@ namespace msg
     {
         public TradeLogin()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5825,7 +5825,7 @@ namespace msg
     {
         public TradeProfit()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5855,7 +5855,7 @@ namespace msg
     {
         public TradeRequestItem()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5885,7 +5885,7 @@ namespace msg
     {
         public UnlockFayin()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5915,7 +5915,7 @@ namespace msg
     {
         public UseItemInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5945,7 +5945,7 @@ namespace msg
     {
         public VipInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -5975,7 +5975,7 @@ namespace msg
     {
         public XiLianPanel()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -6005,7 +6005,7 @@ namespace msg
     {
         public XuwuResTips()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -6035,7 +6035,7 @@ namespace msg
     {
         public YulingList()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -6065,7 +6065,7 @@ namespace msg
     {
         public YulingNode()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -6095,7 +6095,7 @@ namespace msg
     {
         public addShenbingExp()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -6125,7 +6125,7 @@ namespace msg
     {
         public offlineIncome()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -6155,7 +6155,7 @@ namespace msg
     {
         public personCommonInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -6185,7 +6185,7 @@ namespace msg
     {
         public richesAchieve()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -6215,7 +6215,7 @@ namespace msg
     {
         public shenbing()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -6245,7 +6245,7 @@ namespace msg
     {
         public shenbingAttr()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }
@@ -6275,7 +6275,7 @@ namespace msg
     {
         public shenbingInfo()
         {
-            m_field_size = (ulong)0;
+            m_field_size = 0;
             init_fields();
             reset();
         }

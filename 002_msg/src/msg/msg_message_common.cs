@@ -39,7 +39,7 @@ public class EffectList : ProtoMessage, System.IDisposable, IObjectInPool
 		ProtoField p = null;
 		p = m_field_list[0];
 		p.field_type = 6;
-		p.double_value = (double)0;
+		p.double_value = 0;
 		this.objId = 0;
 		p = m_field_list[1];
 		p.field_type = 108;		// 消息类型
@@ -145,11 +145,11 @@ public class Thunderstreak : ProtoMessage, System.IDisposable, IObjectInPool
 		ProtoField p = null;
 		p = m_field_list[0];
 		p.field_type = 6;
-		p.double_value = (double)0;
+		p.double_value = 0;
 		this.srcObjId = 0;
 		p = m_field_list[1];
 		p.field_type = 6;
-		p.double_value = (double)0;
+		p.double_value = 0;
 		this.destObjId = 0;
 	}
 	#endregion
@@ -266,7 +266,7 @@ public class RelivePanel : ProtoMessage, System.IDisposable, IObjectInPool
 		ProtoField p = null;
 		p = m_field_list[0];
 		p.field_type = 6;
-		p.double_value = (double)0;
+		p.double_value = 0;
 		this.objId = 0;
 		p = m_field_list[1];
 		p.field_type = 1;
@@ -274,7 +274,7 @@ public class RelivePanel : ProtoMessage, System.IDisposable, IObjectInPool
 		this.reliveTired= 0;
 		p = m_field_list[2];
 		p.field_type = 6;
-		p.double_value = (double)0;
+		p.double_value = 0;
 		this.reliveTiredTm = 0;
 	}
 	#endregion
@@ -340,7 +340,7 @@ public class InstantMove : ProtoMessage, System.IDisposable, IObjectInPool
 		ProtoField p = null;
 		p = m_field_list[0];
 		p.field_type = 6;
-		p.double_value = (double)0;
+		p.double_value = 0;
 		this.objId = 0;
 		p = m_field_list[1];
 		p.field_type = 1;
@@ -489,7 +489,7 @@ public class BossDropOwnerInfo : ProtoMessage, System.IDisposable, IObjectInPool
 		ProtoField p = null;
 		p = m_field_list[0];
 		p.field_type = 6;
-		p.double_value = (double)0;
+		p.double_value = 0;
 		this.objId = 0;
 		p = m_field_list[1];
 		p.field_type = 1;
@@ -558,7 +558,7 @@ public class LegendAttr : ProtoMessage, System.IDisposable, IObjectInPool
 		this.key = "";
 		p = m_field_list[1];
 		p.field_type = 5;
-		p.float_value = (float)0;
+		p.float_value = 0;
 		this.value = 0;
 	}
 	#endregion
@@ -734,7 +734,7 @@ public class GemAttr : ProtoMessage, System.IDisposable, IObjectInPool
 		ProtoField p = null;
 		p = m_field_list[0];
 		p.field_type = 6;
-		p.double_value = (double)0;
+		p.double_value = 0;
 		this.itemId = 0;
 		p = m_field_list[1];
 		p.field_type = 1;
@@ -746,7 +746,7 @@ public class GemAttr : ProtoMessage, System.IDisposable, IObjectInPool
 		this.critHurt= 0;
 		p = m_field_list[3];
 		p.field_type = 5;
-		p.float_value = (float)0;
+		p.float_value = 0;
 		this.crit = 0;
 		p = m_field_list[4];
 		p.field_type = 1;
@@ -758,7 +758,7 @@ public class GemAttr : ProtoMessage, System.IDisposable, IObjectInPool
 		this.defense= 0;
 		p = m_field_list[6];
 		p.field_type = 5;
-		p.float_value = (float)0;
+		p.float_value = 0;
 		this.hurtAvoid = 0;
 		p = m_field_list[7];
 		p.field_type = 1;
@@ -875,7 +875,7 @@ public class EquipBaseAttr : ProtoMessage, System.IDisposable, IObjectInPool
 		this.dodge= 0;
 		p = m_field_list[7];
 		p.field_type = 5;
-		p.float_value = (float)0;
+		p.float_value = 0;
 		this.attackSpeed = 0;
 	}
 	#endregion
@@ -977,7 +977,7 @@ public class EquipAttr : ProtoMessage, System.IDisposable, IObjectInPool
 		ProtoField p = null;
 		p = m_field_list[0];
 		p.field_type = 5;
-		p.float_value = (float)0;
+		p.float_value = 0;
 		this.random = 0;
 		p = m_field_list[1];
 		p.field_type = 1;
