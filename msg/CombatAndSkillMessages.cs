@@ -762,9 +762,9 @@ namespace msg
             field = m_field_list[10];
             // Any nonzero value reads as true. For example, 2 from the stream becomes true, and
             // writing it back gives 1.
-            this.changeShape = (field.int32_value == 0 ? false : true);
+            this.changeShape = field.int32_value != 0;
             field = m_field_list[11];
-            this.offline = (field.int32_value == 0 ? false : true);
+            this.offline = field.int32_value != 0;
             field = m_field_list[12];
             this.redName = field.int32_value;
             field = m_field_list[13];

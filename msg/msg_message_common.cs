@@ -684,7 +684,7 @@ public class StrongAttr : ProtoMessage, System.IDisposable, IObjectInPool
 		{
 			this.curLvlAttr.Dispose();
 		}
-		this.curLvlAttr = p.object_value as msg.CombatBaseAttr;; 
+		this.curLvlAttr = p.object_value as msg.CombatBaseAttr; 
 		// The slot is nulled so the adopted instance is referenced only by curLvlAttr.
 		p.object_value = null;
 		p = m_field_list[2];
@@ -692,7 +692,7 @@ public class StrongAttr : ProtoMessage, System.IDisposable, IObjectInPool
 		{
 			this.nextLvlAttr.Dispose();
 		}
-		this.nextLvlAttr = p.object_value as msg.CombatBaseAttr;; 
+		this.nextLvlAttr = p.object_value as msg.CombatBaseAttr; 
 		p.object_value = null;
 	}
 	#endregion
@@ -1170,14 +1170,14 @@ public class EquipAttr : ProtoMessage, System.IDisposable, IObjectInPool
 		// After the slot is nulled, this field holds whatever the stream produced. If the slot did
 		// not hold an EquipBaseAttr, the "as" cast leaves the field null, and the next reset
 		// creates a fresh one.
-		this.baseAttr = p.object_value as msg.EquipBaseAttr;; 
+		this.baseAttr = p.object_value as msg.EquipBaseAttr; 
 		p.object_value = null;
 		p = m_field_list[3];
 		if (this.maxBaseAttr != null) 
 		{
 			this.maxBaseAttr.Dispose();
 		}
-		this.maxBaseAttr = p.object_value as msg.EquipBaseAttr;; 
+		this.maxBaseAttr = p.object_value as msg.EquipBaseAttr; 
 		p.object_value = null;
 		p = m_field_list[4];
 		// The slot is read, then nulled before the copy, so the slot does not alias the list while
@@ -1212,14 +1212,14 @@ public class EquipAttr : ProtoMessage, System.IDisposable, IObjectInPool
 		{
 			this.strongAttr.Dispose();
 		}
-		this.strongAttr = p.object_value as msg.StrongAttr;; 
+		this.strongAttr = p.object_value as msg.StrongAttr; 
 		p.object_value = null;
 		p = m_field_list[7];
 		if (this.wearAttr != null) 
 		{
 			this.wearAttr.Dispose();
 		}
-		this.wearAttr = p.object_value as msg.CombatRoleAttr;; 
+		this.wearAttr = p.object_value as msg.CombatRoleAttr; 
 		p.object_value = null;
 		p = m_field_list[8];
 		array = p.object_value as System.Collections.IList;
@@ -1237,7 +1237,7 @@ public class EquipAttr : ProtoMessage, System.IDisposable, IObjectInPool
 		{
 			this.tzAttr.Dispose();
 		}
-		this.tzAttr = p.object_value as msg.TaozhuangAttr;; 
+		this.tzAttr = p.object_value as msg.TaozhuangAttr; 
 		p.object_value = null;
 	}
 	#endregion
@@ -1537,7 +1537,7 @@ public class TaozhuangInfo : ProtoMessage, System.IDisposable, IObjectInPool
 		{
 			this.ornamentTZ.Dispose();
 		}
-		this.ornamentTZ = p.object_value as msg.OrnamentTZ;; 
+		this.ornamentTZ = p.object_value as msg.OrnamentTZ; 
 		p.object_value = null;
 	}
 	#endregion
